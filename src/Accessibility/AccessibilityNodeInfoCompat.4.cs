@@ -1,0 +1,575 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Core.View.Accessibility
+{
+    public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
+    {
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='getClickableSpans' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
+        [global::Android.Runtime.Register ("getClickableSpans", "(Ljava/lang/CharSequence;)[Landroid/text/style/ClickableSpan;", "")]
+        public static unsafe global::Android.Text.Style.ClickableSpan?[] GetClickableSpans (global::Java.Lang.ICharSequence v)
+        {
+            const string __id = "getClickableSpans.(Ljava/lang/CharSequence;)[Landroid/text/style/ClickableSpan;";
+            IntPtr native_v = CharSequence.ToLocalJniHandle (v);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (native_v);
+                var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+                return (global::Android.Text.Style.ClickableSpan?[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Android.Text.Style.ClickableSpan));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_v);
+                GC.KeepAlive (v);
+            }
+        }
+
+        public static global::Android.Text.Style.ClickableSpan?[] GetClickableSpans (string? v)
+        {
+            var native_v = v == null ? null : new global::Java.Lang.String (v);
+            var __ret = GetClickableSpans (native_v);
+            if (native_v != null) native_v.Dispose ();
+            return __ret;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='obtain' and count(parameter)=0]"
+        [global::Android.Runtime.Register ("obtain", "()Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;", "")]
+        public static unsafe global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat? Obtain ()
+        {
+            const string __id = "obtain.()Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;";
+            var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='obtain' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+        [global::Android.Runtime.Register ("obtain", "(Landroid/view/View;)Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;", "")]
+        public static unsafe global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat? Obtain (global::Android.Views.View? v)
+        {
+            const string __id = "obtain.(Landroid/view/View;)Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+                return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='obtain' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='int']]"
+        [global::Android.Runtime.Register ("obtain", "(Landroid/view/View;I)Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;", "")]
+        public static unsafe global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat? Obtain (global::Android.Views.View? v, int z)
+        {
+            const string __id = "obtain.(Landroid/view/View;I)Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                __args [1] = new JniArgumentValue (z);
+                var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+                return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='obtain' and count(parameter)=1 and parameter[1][@type='androidx.core.view.accessibility.AccessibilityNodeInfoCompat']]"
+        [global::Android.Runtime.Register ("obtain", "(Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;)Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;", "")]
+        public static unsafe global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat? Obtain (global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat? v)
+        {
+            const string __id = "obtain.(Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;)Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : v.Handle);
+                var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+                return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetPerformAction_IHandler ()
+        {
+            if (cb_performAction_I == null)
+                cb_performAction_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_PerformAction_I);
+            return cb_performAction_I;
+        }
+
+        static bool n_PerformAction_I (IntPtr jnienv, IntPtr native__this, int v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.PerformAction (v);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='performAction' and count(parameter)=1 and parameter[1][@type='int']]"
+        [global::Android.Runtime.Register ("performAction", "(I)Z", "GetPerformAction_IHandler")]
+        public virtual unsafe bool PerformAction (int v)
+        {
+            const string __id = "performAction.(I)Z";
+            JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+            __args [0] = new JniArgumentValue (v);
+            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+            return __rm;
+        }
+
+#pragma warning disable 0169
+        static Delegate GetPerformAction_ILandroid_os_Bundle_Handler ()
+        {
+            if (cb_performAction_ILandroid_os_Bundle_ == null)
+                cb_performAction_ILandroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_Z) n_PerformAction_ILandroid_os_Bundle_);
+            return cb_performAction_ILandroid_os_Bundle_;
+        }
+
+        static bool n_PerformAction_ILandroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, int v, IntPtr native_z)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.OS.Bundle? z = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_z, JniHandleOwnership.DoNotTransfer);
+            bool __ret = __this.PerformAction (v, z);
+            return __ret;
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='performAction' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.os.Bundle']]"
+        [global::Android.Runtime.Register ("performAction", "(ILandroid/os/Bundle;)Z", "GetPerformAction_ILandroid_os_Bundle_Handler")]
+        public virtual unsafe bool PerformAction (int v, global::Android.OS.Bundle? z)
+        {
+            const string __id = "performAction.(ILandroid/os/Bundle;)Z";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+                __args [0] = new JniArgumentValue (v);
+                __args [1] = new JniArgumentValue (z == null ? IntPtr.Zero : ((global::Java.Lang.Object) z).Handle);
+                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+                return __rm;
+            } finally {
+                GC.KeepAlive (z);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetRecycleHandler ()
+        {
+            if (cb_recycle == null)
+                cb_recycle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Recycle);
+            return cb_recycle;
+        }
+
+        static void n_Recycle (IntPtr jnienv, IntPtr native__this)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.Recycle ();
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='recycle' and count(parameter)=0]"
+        [global::Android.Runtime.Register ("recycle", "()V", "GetRecycleHandler")]
+        public virtual unsafe void Recycle ()
+        {
+            const string __id = "recycle.()V";
+            _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+        }
+
+#pragma warning disable 0169
+        static Delegate GetRefreshHandler ()
+        {
+            if (cb_refresh == null)
+                cb_refresh = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Refresh);
+            return cb_refresh;
+        }
+
+        static bool n_Refresh (IntPtr jnienv, IntPtr native__this)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.Refresh ();
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='refresh' and count(parameter)=0]"
+        [global::Android.Runtime.Register ("refresh", "()Z", "GetRefreshHandler")]
+        public virtual unsafe bool Refresh ()
+        {
+            const string __id = "refresh.()Z";
+            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+            return __rm;
+        }
+
+#pragma warning disable 0169
+        static Delegate GetRemoveAction_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_AccessibilityActionCompat_Handler ()
+        {
+            if (cb_removeAction_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_AccessibilityActionCompat_ == null)
+                cb_removeAction_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_AccessibilityActionCompat_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveAction_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_AccessibilityActionCompat_);
+            return cb_removeAction_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_AccessibilityActionCompat_;
+        }
+
+        static bool n_RemoveAction_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_AccessibilityActionCompat_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.AccessibilityActionCompat? v = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.AccessibilityActionCompat> (native_v, JniHandleOwnership.DoNotTransfer);
+            bool __ret = __this.RemoveAction (v);
+            return __ret;
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='removeAction' and count(parameter)=1 and parameter[1][@type='androidx.core.view.accessibility.AccessibilityNodeInfoCompat.AccessibilityActionCompat']]"
+        [global::Android.Runtime.Register ("removeAction", "(Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat$AccessibilityActionCompat;)Z", "GetRemoveAction_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_AccessibilityActionCompat_Handler")]
+        public virtual unsafe bool RemoveAction (global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.AccessibilityActionCompat? v)
+        {
+            const string __id = "removeAction.(Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat$AccessibilityActionCompat;)Z";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : v.Handle);
+                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+                return __rm;
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetRemoveChild_Landroid_view_View_Handler ()
+        {
+            if (cb_removeChild_Landroid_view_View_ == null)
+                cb_removeChild_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveChild_Landroid_view_View_);
+            return cb_removeChild_Landroid_view_View_;
+        }
+
+        static bool n_RemoveChild_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.View? v = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_v, JniHandleOwnership.DoNotTransfer);
+            bool __ret = __this.RemoveChild (v);
+            return __ret;
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='removeChild' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+        [global::Android.Runtime.Register ("removeChild", "(Landroid/view/View;)Z", "GetRemoveChild_Landroid_view_View_Handler")]
+        public virtual unsafe bool RemoveChild (global::Android.Views.View? v)
+        {
+            const string __id = "removeChild.(Landroid/view/View;)Z";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+                return __rm;
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetRemoveChild_Landroid_view_View_IHandler ()
+        {
+            if (cb_removeChild_Landroid_view_View_I == null)
+                cb_removeChild_Landroid_view_View_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_Z) n_RemoveChild_Landroid_view_View_I);
+            return cb_removeChild_Landroid_view_View_I;
+        }
+
+        static bool n_RemoveChild_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_v, int z)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.View? v = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_v, JniHandleOwnership.DoNotTransfer);
+            bool __ret = __this.RemoveChild (v, z);
+            return __ret;
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='removeChild' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='int']]"
+        [global::Android.Runtime.Register ("removeChild", "(Landroid/view/View;I)Z", "GetRemoveChild_Landroid_view_View_IHandler")]
+        public virtual unsafe bool RemoveChild (global::Android.Views.View? v, int z)
+        {
+            const string __id = "removeChild.(Landroid/view/View;I)Z";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                __args [1] = new JniArgumentValue (z);
+                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+                return __rm;
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetBoundsInParent_Landroid_graphics_Rect_Handler ()
+        {
+            if (cb_setBoundsInParent_Landroid_graphics_Rect_ == null)
+                cb_setBoundsInParent_Landroid_graphics_Rect_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetBoundsInParent_Landroid_graphics_Rect_);
+            return cb_setBoundsInParent_Landroid_graphics_Rect_;
+        }
+
+        static void n_SetBoundsInParent_Landroid_graphics_Rect_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Graphics.Rect? v = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_v, JniHandleOwnership.DoNotTransfer);
+            __this.SetBoundsInParent (v);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='setBoundsInParent' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
+        [global::Android.Runtime.Register ("setBoundsInParent", "(Landroid/graphics/Rect;)V", "GetSetBoundsInParent_Landroid_graphics_Rect_Handler")]
+        public virtual unsafe void SetBoundsInParent (global::Android.Graphics.Rect? v)
+        {
+            const string __id = "setBoundsInParent.(Landroid/graphics/Rect;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetBoundsInScreen_Landroid_graphics_Rect_Handler ()
+        {
+            if (cb_setBoundsInScreen_Landroid_graphics_Rect_ == null)
+                cb_setBoundsInScreen_Landroid_graphics_Rect_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetBoundsInScreen_Landroid_graphics_Rect_);
+            return cb_setBoundsInScreen_Landroid_graphics_Rect_;
+        }
+
+        static void n_SetBoundsInScreen_Landroid_graphics_Rect_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Graphics.Rect? v = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_v, JniHandleOwnership.DoNotTransfer);
+            __this.SetBoundsInScreen (v);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='setBoundsInScreen' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
+        [global::Android.Runtime.Register ("setBoundsInScreen", "(Landroid/graphics/Rect;)V", "GetSetBoundsInScreen_Landroid_graphics_Rect_Handler")]
+        public virtual unsafe void SetBoundsInScreen (global::Android.Graphics.Rect? v)
+        {
+            const string __id = "setBoundsInScreen.(Landroid/graphics/Rect;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetCanOpenPopup_ZHandler ()
+        {
+            if (cb_setCanOpenPopup_Z == null)
+                cb_setCanOpenPopup_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetCanOpenPopup_Z);
+            return cb_setCanOpenPopup_Z;
+        }
+
+        static void n_SetCanOpenPopup_Z (IntPtr jnienv, IntPtr native__this, bool v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetCanOpenPopup (v);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='setCanOpenPopup' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [global::Android.Runtime.Register ("setCanOpenPopup", "(Z)V", "GetSetCanOpenPopup_ZHandler")]
+        public virtual unsafe void SetCanOpenPopup (bool v)
+        {
+            const string __id = "setCanOpenPopup.(Z)V";
+            JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+            __args [0] = new JniArgumentValue (v);
+            _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetCollectionInfo_Ljava_lang_Object_Handler ()
+        {
+            if (cb_setCollectionInfo_Ljava_lang_Object_ == null)
+                cb_setCollectionInfo_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCollectionInfo_Ljava_lang_Object_);
+            return cb_setCollectionInfo_Ljava_lang_Object_;
+        }
+
+        static void n_SetCollectionInfo_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Java.Lang.Object? v = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_v, JniHandleOwnership.DoNotTransfer);
+            __this.SetCollectionInfo (v);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='setCollectionInfo' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+        [global::Android.Runtime.Register ("setCollectionInfo", "(Ljava/lang/Object;)V", "GetSetCollectionInfo_Ljava_lang_Object_Handler")]
+        public virtual unsafe void SetCollectionInfo (global::Java.Lang.Object? v)
+        {
+            const string __id = "setCollectionInfo.(Ljava/lang/Object;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetCollectionItemInfo_Ljava_lang_Object_Handler ()
+        {
+            if (cb_setCollectionItemInfo_Ljava_lang_Object_ == null)
+                cb_setCollectionItemInfo_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCollectionItemInfo_Ljava_lang_Object_);
+            return cb_setCollectionItemInfo_Ljava_lang_Object_;
+        }
+
+        static void n_SetCollectionItemInfo_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Java.Lang.Object? v = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_v, JniHandleOwnership.DoNotTransfer);
+            __this.SetCollectionItemInfo (v);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='setCollectionItemInfo' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+        [global::Android.Runtime.Register ("setCollectionItemInfo", "(Ljava/lang/Object;)V", "GetSetCollectionItemInfo_Ljava_lang_Object_Handler")]
+        public virtual unsafe void SetCollectionItemInfo (global::Java.Lang.Object? v)
+        {
+            const string __id = "setCollectionItemInfo.(Ljava/lang/Object;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetLabelFor_Landroid_view_View_Handler ()
+        {
+            if (cb_setLabelFor_Landroid_view_View_ == null)
+                cb_setLabelFor_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLabelFor_Landroid_view_View_);
+            return cb_setLabelFor_Landroid_view_View_;
+        }
+
+        static void n_SetLabelFor_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.View? v = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_v, JniHandleOwnership.DoNotTransfer);
+            __this.SetLabelFor (v);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='setLabelFor' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+        [global::Android.Runtime.Register ("setLabelFor", "(Landroid/view/View;)V", "GetSetLabelFor_Landroid_view_View_Handler")]
+        public virtual unsafe void SetLabelFor (global::Android.Views.View? v)
+        {
+            const string __id = "setLabelFor.(Landroid/view/View;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetLabelFor_Landroid_view_View_IHandler ()
+        {
+            if (cb_setLabelFor_Landroid_view_View_I == null)
+                cb_setLabelFor_Landroid_view_View_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_SetLabelFor_Landroid_view_View_I);
+            return cb_setLabelFor_Landroid_view_View_I;
+        }
+
+        static void n_SetLabelFor_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_v, int z)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.View? v = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_v, JniHandleOwnership.DoNotTransfer);
+            __this.SetLabelFor (v, z);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='setLabelFor' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='int']]"
+        [global::Android.Runtime.Register ("setLabelFor", "(Landroid/view/View;I)V", "GetSetLabelFor_Landroid_view_View_IHandler")]
+        public virtual unsafe void SetLabelFor (global::Android.Views.View? v, int z)
+        {
+            const string __id = "setLabelFor.(Landroid/view/View;I)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                __args [1] = new JniArgumentValue (z);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetLabeledBy_Landroid_view_View_Handler ()
+        {
+            if (cb_setLabeledBy_Landroid_view_View_ == null)
+                cb_setLabeledBy_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLabeledBy_Landroid_view_View_);
+            return cb_setLabeledBy_Landroid_view_View_;
+        }
+
+        static void n_SetLabeledBy_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.View? v = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_v, JniHandleOwnership.DoNotTransfer);
+            __this.SetLabeledBy (v);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='setLabeledBy' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+        [global::Android.Runtime.Register ("setLabeledBy", "(Landroid/view/View;)V", "GetSetLabeledBy_Landroid_view_View_Handler")]
+        public virtual unsafe void SetLabeledBy (global::Android.Views.View? v)
+        {
+            const string __id = "setLabeledBy.(Landroid/view/View;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetLabeledBy_Landroid_view_View_IHandler ()
+        {
+            if (cb_setLabeledBy_Landroid_view_View_I == null)
+                cb_setLabeledBy_Landroid_view_View_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_SetLabeledBy_Landroid_view_View_I);
+            return cb_setLabeledBy_Landroid_view_View_I;
+        }
+
+        static void n_SetLabeledBy_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_v, int z)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.View? v = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_v, JniHandleOwnership.DoNotTransfer);
+            __this.SetLabeledBy (v, z);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/method[@name='setLabeledBy' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='int']]"
+        [global::Android.Runtime.Register ("setLabeledBy", "(Landroid/view/View;I)V", "GetSetLabeledBy_Landroid_view_View_IHandler")]
+        public virtual unsafe void SetLabeledBy (global::Android.Views.View? v, int z)
+        {
+            const string __id = "setLabeledBy.(Landroid/view/View;I)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                __args [1] = new JniArgumentValue (z);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+#pragma warning disable 0169
+        static Delegate GetSetParent_Landroid_view_View_Handler ()
+        {
+            if (cb_setParent_Landroid_view_View_ == null)
+                cb_setParent_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetParent_Landroid_view_View_);
+            return cb_setParent_Landroid_view_View_;
+        }
+
+        static void n_SetParent_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.View? v = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_v, JniHandleOwnership.DoNotTransfer);
+            __this.SetParent (v);
+        }
+#pragma warning restore 0169
+    }
+}
