@@ -402,8 +402,14 @@ namespace AndroidX.Core.View {
 			}
 
 			global::AndroidX.Core.View.WindowInsetsControllerCompat controller;
+			public global::AndroidX.Core.View.WindowInsetsControllerCompat Controller {
+				get { return controller; }
+			}
 
 			int typeMask;
+			public int TypeMask {
+				get { return typeMask; }
+			}
 		}
 	}
 }

@@ -150,6 +150,8 @@ namespace AndroidX.Core.View.Accessibility
         static Delegate cb_setTraversalBefore_Landroid_view_View_I;
         static Delegate cb_unwrap;
 
+        static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/core/view/accessibility/AccessibilityNodeInfoCompat", typeof (AccessibilityNodeInfoCompat));
+
         // Metadata.xml XPath field reference: path="/api/package[@name='androidx.core.view.accessibility']/class[@name='AccessibilityNodeInfoCompat']/field[@name='mParentVirtualDescendantId']"
         [Register ("mParentVirtualDescendantId")]
         public int MParentVirtualDescendantId {
@@ -629,6 +631,90 @@ namespace AndroidX.Core.View.Accessibility
             global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Java.Lang.ICharSequence? contentDescriptionFormatted = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_contentDescriptionFormatted, JniHandleOwnership.DoNotTransfer)!;
             __this.ContentDescriptionFormatted = contentDescriptionFormatted;
+        }
+
+        public virtual unsafe global::Java.Lang.ICharSequence? ContentDescriptionFormatted {
+            [Register ("getContentDescription", "()Ljava/lang/CharSequence;", "GetGetContentDescriptionHandler")]
+            get {
+                const string __id = "getContentDescription.()Ljava/lang/CharSequence;";
+            	try {
+            		var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+            		return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            	} finally {
+            	}
+            }
+            [Register ("setContentDescription", "(Ljava/lang/CharSequence;)V", "GetSetContentDescription_Ljava_lang_CharSequence_Handler")]
+            set {
+                const string __id = "setContentDescription.(Ljava/lang/CharSequence;)V";
+            	IntPtr native_value = global::Android.Runtime.CharSequence.ToLocalJniHandle (value);
+            	try {
+            		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+            		__args [0] = new JniArgumentValue (native_value);
+            		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            	} finally {
+            		global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
+            		GC.KeepAlive (value);
+            	}
+            }
+        }
+
+        public string? ContentDescription {
+            get { return ContentDescriptionFormatted == null ? null : ContentDescriptionFormatted.ToString (); }
+            set {
+                var jls = value == null ? null : new global::Java.Lang.String (value);
+                ContentDescriptionFormatted = jls;
+                if (jls != null) jls.Dispose ();
+            }
+        }
+
+        public virtual unsafe string? UniqueId {
+            [Register ("getUniqueId", "()Ljava/lang/String;", "GetGetUniqueIdHandler")]
+            get {
+                const string __id = "getUniqueId.()Ljava/lang/String;";
+            	try {
+            		var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+            		return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            	} finally {
+            	}
+            }
+            [Register ("setUniqueId", "(Ljava/lang/String;)V", "GetSetUniqueId_Ljava_lang_String_Handler")]
+            set {
+                const string __id = "setUniqueId.(Ljava/lang/String;)V";
+            	IntPtr native_value = JNIEnv.NewString (value);
+            	try {
+            		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+            		__args [0] = new JniArgumentValue (native_value);
+            		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            	} finally {
+            		JNIEnv.DeleteLocalRef (native_value);
+            	}
+            }
+        }
+
+        [Register ("setParent", "(Landroid/view/View;)V", "GetSetParent_Landroid_view_View_Handler")]
+        public virtual unsafe void SetParent (global::Android.Views.View? v)
+        {
+            const string __id = "setParent.(Landroid/view/View;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (v);
+            }
+        }
+
+        static Delegate GetGetInputTypeHandler ()
+        {
+            if (cb_getInputType == null)
+                cb_getInputType = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetInputType);
+            return cb_getInputType;
+        }
+
+        static int n_GetInputType (IntPtr jnienv, IntPtr native__this)
+        {
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.InputType;
         }
     }
 }
