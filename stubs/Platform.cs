@@ -155,19 +155,17 @@ namespace Android.OS {
 namespace Android.Graphics {
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
 	public sealed class Rect : Java.Lang.Object {
-		public Rect (int left, int top, int right, int bottom) => (Left, Top, Right, Bottom) = (left, top, right, bottom);
-
-		public int Left { get; }
-		public int Top { get; }
-		public int Right { get; }
-		public int Bottom { get; }
+		// The bounds reach the node as this object; nothing reads them back.
+		public Rect (int left, int top, int right, int bottom)
+		{
+		}
 	}
 
 	[Register ("android/graphics/Region", DoNotGenerateAcw = true)]
 	public sealed class Region : Java.Lang.Object {
-		public Region (Rect bounds) => Bounds = bounds;
-
-		public Rect Bounds { get; }
+		public Region (Rect bounds)
+		{
+		}
 	}
 }
 
