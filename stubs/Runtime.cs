@@ -82,19 +82,19 @@ namespace Android.Runtime {
 			return result;
 		}
 
-		public static IntPtr GetObjectClass (IntPtr handle) => JavaVM.ToHandle (JavaClass.Named (JavaVM.ClassNames (JavaVM.ToJava (handle)!).First ()));
+		public static IntPtr GetObjectClass (IntPtr handle) => JavaVM.ToHandle (JavaClass.Named (JavaVM.ClassNames (ToJava (handle)).First ()));
 
-		public static string GetClassNameFromInstance (IntPtr handle) => JavaVM.ClassNames (JavaVM.ToJava (handle)!).First ().Replace ('/', '.');
+		public static string GetClassNameFromInstance (IntPtr handle) => JavaVM.ClassNames (ToJava (handle)).First ().Replace ('/', '.');
 
 		public static bool IsInstanceOf (IntPtr handle, IntPtr klass) =>
-			JavaVM.ClassNames (JavaVM.ToJava (handle)!).Contains (((JavaClass) JavaVM.ToJava (klass)!).Name);
+			JavaVM.ClassNames (ToJava (handle)).Contains (((JavaClass) ToJava (klass)).Name);
 
 		public static IntPtr GetMethodID (IntPtr klass, string name, string signature) => JavaVM.ToHandle (new JavaMethodId (name + "." + signature));
 
 		public static void CallVoidMethod (IntPtr handle, IntPtr method, JValue* args)
 		{
 			var id = ((JavaMethodId) ToJava (method)).Id;
-			JavaVM.CallJava (JavaVM.ToJava (handle)!, id, JavaVM.Args (id, (JniArgumentValue*) args));
+			JavaVM.CallJava (ToJava (handle), id, JavaVM.Args (id, (JniArgumentValue*) args));
 		}
 
 		static object ToJava (IntPtr handle) => JavaVM.ToJava (handle)!;
@@ -197,7 +197,7 @@ namespace Android.Runtime {
 					yield return i;
 			} else {
 				var type = javaObject.GetType ();
-				foreach (var t in type.GetInterfaces ().Prepend (type).Concat (Bases (type).Skip (1)))
+				foreach (var t in Bases (type).Concat (type.GetInterfaces ()))
 					if (t.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r)
 						yield return r.Name;
 			}
@@ -281,8 +281,9 @@ namespace Android.Runtime {
 					var r = method.GetCustomAttribute<RegisterAttribute> ();
 					if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
 						continue;
+					var map = declaring.IsInterface ? type.GetInterfaceMap (declaring) : default;
 					var implementation = declaring.IsInterface
-						? type.GetInterfaceMap (declaring).TargetMethods [Array.IndexOf (type.GetInterfaceMap (declaring).InterfaceMethods, method)]
+						? map.TargetMethods [Array.IndexOf (map.InterfaceMethods, method)]
 						: Bases (type).SelectMany (t => t.GetMethods (all)).First (m => m.GetBaseDefinition () == method.GetBaseDefinition ());
 					if (IsBinding (implementation.DeclaringType!))
 						return null;
