@@ -37,7 +37,8 @@ namespace Android.Runtime {
 		static string Upper (string p) => char.ToUpperInvariant (p [0]) + p [1..];
 
 		readonly AccessibilityNodeInfo info = new ();
-		(View? View, int Id) source, parent, labelFor, labeledBy;
+		(View? View, int Id) source, labelFor, labeledBy;
+		View? parent;
 		int parentVirtualDescendantId = -1;
 		bool recycled;
 
@@ -111,22 +112,22 @@ namespace Android.Runtime {
 				return info.Children.Count;
 			case "removeChild.(Landroid/view/View;)Z":
 			case "removeChild.(Landroid/view/View;I)Z":
-				return info.Children.Remove (((View) a [0]!, a.Length > 1 ? (int) a [1]! : -1));
+				return info.Children.Remove (((View) a [0]!, VirtualId (a)));
 			case "setParent.(Landroid/view/View;)V":
-				parent = ((View?) a [0], -1);
+				parent = (View?) a [0];
 				parentVirtualDescendantId = -1;
 				return null;
 			case "getParent.()" + Node:
-				return ForView (parent.View, parentVirtualDescendantId);
+				return ForView (parent, parentVirtualDescendantId);
 			case "setLabelFor.(Landroid/view/View;)V":
 			case "setLabelFor.(Landroid/view/View;I)V":
-				labelFor = ((View?) a [0], a.Length > 1 ? (int) a [1]! : -1);
+				labelFor = ((View?) a [0], VirtualId (a));
 				return null;
 			case "getLabelFor.()" + Node:
 				return ForView (labelFor.View, labelFor.Id);
 			case "setLabeledBy.(Landroid/view/View;)V":
 			case "setLabeledBy.(Landroid/view/View;I)V":
-				labeledBy = ((View?) a [0], a.Length > 1 ? (int) a [1]! : -1);
+				labeledBy = ((View?) a [0], VirtualId (a));
 				return null;
 			case "getLabeledBy.()" + Node:
 				return ForView (labeledBy.View, labeledBy.Id);
@@ -141,7 +142,8 @@ namespace Android.Runtime {
 				return true;
 			case "recycle.()V":
 				info.CopyFrom (new AccessibilityNodeInfo ());
-				source = parent = labelFor = labeledBy = default;
+				source = labelFor = labeledBy = default;
+				parent = null;
 				parentVirtualDescendantId = -1;
 				recycled = true;
 				lock (pool)
@@ -158,6 +160,9 @@ namespace Android.Runtime {
 			}
 			throw NoSuchMethod (Class, id);
 		}
+
+		/// <summary>The virtual descendant id of a (view, id) overload, or -1 for the view itself.</summary>
+		static int VirtualId (object?[] a) => a.Length > 1 ? (int) a [1]! : -1;
 
 		public override int GetField (string id) => id == "mParentVirtualDescendantId.I" ? parentVirtualDescendantId : base.GetField (id);
 
