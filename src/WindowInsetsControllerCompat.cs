@@ -299,6 +299,14 @@ namespace AndroidX.Core.View {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate? cb_onControllableInsetsChanged_Landroidx_core_view_WindowInsetsControllerCompat_I;
 #pragma warning disable 0169
 			/// <summary>

@@ -33,6 +33,11 @@ namespace Java.Lang {
 		// The Java side keeps its object, so a disposed peer's handle stays valid.
 		public void Dispose ()
 		{
+			Dispose (true);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
 		}
 
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class =>

@@ -66,6 +66,10 @@ namespace Android.Runtime {
 		{
 		}
 
+		public static void DeleteGlobalRef (IntPtr handle)
+		{
+		}
+
 		public static IntPtr NewGlobalRef (IntPtr handle) => handle;
 
 		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : new Java.Lang.String (text).Handle;
