@@ -245,7 +245,7 @@ namespace AndroidX.Core.View {
 			/// callback for this method when the interface is implemented in .NET.
 			/// </summary>
 			[Register ("onControllableInsetsChanged", "(Landroidx/core/view/WindowInsetsControllerCompat;I)V", "GetOnControllableInsetsChanged_Landroidx_core_view_WindowInsetsControllerCompat_IHandler:AndroidX.Core.View.WindowInsetsControllerCompat/IOnControllableInsetsChangedListenerInvoker, Xamarin.AndroidX.Core")]
-			void OnControllableInsetsChanged (global::AndroidX.Core.View.WindowInsetsControllerCompat? p0, int p1);
+			void OnControllableInsetsChanged (global::AndroidX.Core.View.WindowInsetsControllerCompat? controller, int typeMask);
 		}
 
 		// Metadata.xml XPath reference: path="/api/package[@name='androidx.core.view']/class[@name='WindowInsetsControllerCompat']/interface[@name='WindowInsetsControllerCompat.OnControllableInsetsChangedListener']"

@@ -43,9 +43,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// leaves the incoming handle owned by the caller. Assigning through the virtual property
         /// lets a subclass override take effect.
         /// </summary>
-        private static void n_SetInputType_I (nint v, nint z, int aa)
+        private static void n_SetInputType_I (nint jnienv, nint native__this, int inputType)
         {
-            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.InputType = aa;
+            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.InputType = inputType;
         }
 
         /// <summary>
@@ -87,9 +87,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// converts the result to a new local reference, which JNI releases once control returns to
         /// Java. A null result becomes a zero handle, which Java sees as null.
         /// </summary>
-        private static nint n_GetLabelFor (nint v, nint z)
+        private static nint n_GetLabelFor (nint jnienv, nint native__this)
         {
-            return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LabelFor);
+            return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LabelFor);
         }
 
         /// <summary>
@@ -120,9 +120,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for getLabeledBy. It reads the peer's virtual LabeledBy and returns a fresh
         /// local reference, or a zero handle for null.
         /// </summary>
-        private static nint n_GetLabeledBy (nint v, nint z)
+        private static nint n_GetLabeledBy (nint jnienv, nint native__this)
         {
-            return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LabeledBy);
+            return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LabeledBy);
         }
 
         private static global::System.Delegate GetGetLabeledByHandler ()
@@ -153,9 +153,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for getLiveRegion. The int result goes straight back to Java, so no handle
         /// conversion is needed, unlike the object-returning callbacks.
         /// </summary>
-        private static int n_GetLiveRegion (nint v, nint z)
+        private static int n_GetLiveRegion (nint jnienv, nint native__this)
         {
-            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LiveRegion;
+            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LiveRegion;
         }
 
         private static global::System.Delegate GetGetLiveRegionHandler ()
@@ -169,9 +169,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for setLiveRegion. It passes Java's int into the peer's virtual setter
         /// unchanged.
         /// </summary>
-        private static void n_SetLiveRegion_I (nint v, nint z, int aa)
+        private static void n_SetLiveRegion_I (nint jnienv, nint native__this, int liveRegion)
         {
-            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LiveRegion = aa;
+            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LiveRegion = liveRegion;
         }
 
         private static global::System.Delegate GetSetLiveRegion_IHandler ()
@@ -203,9 +203,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// <summary>
         /// Callback for isLongClickable. It returns the peer's LongClickable value to Java.
         /// </summary>
-        private static bool n_IsLongClickable (nint v, nint z)
+        private static bool n_IsLongClickable (nint jnienv, nint native__this)
         {
-            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LongClickable;
+            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LongClickable;
         }
 
         private static global::System.Delegate GetIsLongClickableHandler ()
@@ -219,9 +219,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for setLongClickable. It assigns Java's flag through the virtual property, so
         /// an override sees it.
         /// </summary>
-        private static void n_SetLongClickable_Z (nint v, nint z, bool aa)
+        private static void n_SetLongClickable_Z (nint jnienv, nint native__this, bool longClickable)
         {
-            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LongClickable = aa;
+            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.LongClickable = longClickable;
         }
 
         private static global::System.Delegate GetSetLongClickable_ZHandler ()
@@ -251,9 +251,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// <summary>
         /// Callback for getMaxTextLength. It returns the peer's value unchanged.
         /// </summary>
-        private static int n_GetMaxTextLength (nint v, nint z)
+        private static int n_GetMaxTextLength (nint jnienv, nint native__this)
         {
-            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MaxTextLength;
+            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MaxTextLength;
         }
 
         private static global::System.Delegate GetGetMaxTextLengthHandler ()
@@ -266,9 +266,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// <summary>
         /// Callback for setMaxTextLength. It forwards the int to the peer's virtual setter.
         /// </summary>
-        private static void n_SetMaxTextLength_I (nint v, nint z, int aa)
+        private static void n_SetMaxTextLength_I (nint jnienv, nint native__this, int maxTextLength)
         {
-            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MaxTextLength = aa;
+            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MaxTextLength = maxTextLength;
         }
 
         private static global::System.Delegate GetSetMaxTextLength_IHandler ()
@@ -298,9 +298,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// <summary>
         /// Callback for getMovementGranularities. It hands the peer's int back to Java as is.
         /// </summary>
-        private static int n_GetMovementGranularities (nint v, nint z)
+        private static int n_GetMovementGranularities (nint jnienv, nint native__this)
         {
-            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MovementGranularities;
+            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MovementGranularities;
         }
 
         private static global::System.Delegate GetGetMovementGranularitiesHandler ()
@@ -314,9 +314,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for setMovementGranularities. It stores Java's int through the virtual
         /// property.
         /// </summary>
-        private static void n_SetMovementGranularities_I (nint v, nint z, int aa)
+        private static void n_SetMovementGranularities_I (nint jnienv, nint native__this, int movementGranularities)
         {
-            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MovementGranularities = aa;
+            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MovementGranularities = movementGranularities;
         }
 
         private static global::System.Delegate GetSetMovementGranularities_IHandler ()
@@ -345,9 +345,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// <summary>
         /// Callback for isMultiLine. It reads the flag from the managed peer.
         /// </summary>
-        private static bool n_IsMultiLine (nint v, nint z)
+        private static bool n_IsMultiLine (nint jnienv, nint native__this)
         {
-            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MultiLine;
+            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MultiLine;
         }
 
         private static global::System.Delegate GetIsMultiLineHandler ()
@@ -360,9 +360,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// <summary>
         /// Callback for setMultiLine. It writes the flag through the virtual property.
         /// </summary>
-        private static void n_SetMultiLine_Z (nint v, nint z, bool aa)
+        private static void n_SetMultiLine_Z (nint jnienv, nint native__this, bool multiLine)
         {
-            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MultiLine = aa;
+            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MultiLine = multiLine;
         }
 
         private static global::System.Delegate GetSetMultiLine_ZHandler ()
@@ -432,9 +432,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// returns a new local reference. CharSequence.ToLocalJniHandle is used because the value
         /// is typed as an interface rather than as Java.Lang.Object.
         /// </summary>
-        private static nint n_GetPackageName (nint v, nint z)
+        private static nint n_GetPackageName (nint jnienv, nint native__this)
         {
-            return global::Android.Runtime.CharSequence.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.PackageNameFormatted);
+            return global::Android.Runtime.CharSequence.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.PackageNameFormatted);
         }
 
         private static global::System.Delegate GetGetPackageNameHandler ()
@@ -447,13 +447,13 @@ namespace AndroidX.Core.View.Accessibility {
         /// <summary>
         /// Callback for setPackageName. It finds the peer, wraps the incoming CharSequence without
         /// taking ownership of the handle, and assigns it through the virtual property. A zero
-        /// handle gives null for p0.
+        /// handle gives null for packageName.
         /// </summary>
-        private static void n_SetPackageName_Ljava_lang_CharSequence_ (nint v, nint z, nint aa)
+        private static void n_SetPackageName_Ljava_lang_CharSequence_ (nint jnienv, nint native__this, nint native_packageName)
         {
-            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            global::Java.Lang.ICharSequence? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (aa, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            __this.PackageNameFormatted = p0;
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::Java.Lang.ICharSequence? packageName = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_packageName, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            __this.PackageNameFormatted = packageName;
         }
 
         private static global::System.Delegate GetSetPackageName_Ljava_lang_CharSequence_Handler ()
@@ -513,9 +513,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for getPaneTitle. It returns a fresh local reference to the peer's
         /// CharSequence, or a zero handle for null.
         /// </summary>
-        private static nint n_GetPaneTitle (nint v, nint z)
+        private static nint n_GetPaneTitle (nint jnienv, nint native__this)
         {
-            return global::Android.Runtime.CharSequence.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.PaneTitleFormatted);
+            return global::Android.Runtime.CharSequence.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.PaneTitleFormatted);
         }
 
         private static global::System.Delegate GetGetPaneTitleHandler ()
@@ -529,11 +529,11 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for setPaneTitle. It wraps Java's argument without taking ownership and assigns
         /// it through the virtual property.
         /// </summary>
-        private static void n_SetPaneTitle_Ljava_lang_CharSequence_ (nint v, nint z, nint aa)
+        private static void n_SetPaneTitle_Ljava_lang_CharSequence_ (nint jnienv, nint native__this, nint native_paneTitle)
         {
-            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            global::Java.Lang.ICharSequence? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (aa, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            __this.PaneTitleFormatted = p0;
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::Java.Lang.ICharSequence? paneTitle = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_paneTitle, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            __this.PaneTitleFormatted = paneTitle;
         }
 
         private static global::System.Delegate GetSetPaneTitle_Ljava_lang_CharSequence_Handler ()
@@ -560,9 +560,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for getParent. It returns a new local reference to the peer's Parent, or a zero
         /// handle for null.
         /// </summary>
-        private static nint n_GetParent (nint v, nint z)
+        private static nint n_GetParent (nint jnienv, nint native__this)
         {
-            return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Parent);
+            return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Parent);
         }
 
         private static global::System.Delegate GetGetParentHandler ()
@@ -592,9 +592,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// <summary>
         /// Callback for isPassword. It reads the flag from the managed peer.
         /// </summary>
-        private static bool n_IsPassword (nint v, nint z)
+        private static bool n_IsPassword (nint jnienv, nint native__this)
         {
-            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Password;
+            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Password;
         }
 
         private static global::System.Delegate GetIsPasswordHandler ()
@@ -607,9 +607,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// <summary>
         /// Callback for setPassword. It forwards Java's flag through the virtual property.
         /// </summary>
-        private static void n_SetPassword_Z (nint v, nint z, bool aa)
+        private static void n_SetPassword_Z (nint jnienv, nint native__this, bool password)
         {
-            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Password = aa;
+            global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Password = password;
         }
 
         private static global::System.Delegate GetSetPassword_ZHandler ()
@@ -650,9 +650,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for getRangeInfo. It converts the peer's RangeInfo into a local reference for
         /// Java.
         /// </summary>
-        private static nint n_GetRangeInfo (nint v, nint z)
+        private static nint n_GetRangeInfo (nint jnienv, nint native__this)
         {
-            return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.RangeInfo);
+            return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.RangeInfo);
         }
 
         private static global::System.Delegate GetGetRangeInfoHandler ()
@@ -667,11 +667,11 @@ namespace AndroidX.Core.View.Accessibility {
         /// existing peer when there is one, and assigns it through the virtual property. A zero
         /// handle gives null.
         /// </summary>
-        private static void n_SetRangeInfo_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_RangeInfoCompat_ (nint v, nint z, nint aa)
+        private static void n_SetRangeInfo_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_RangeInfoCompat_ (nint jnienv, nint native__this, nint native_rangeInfo)
         {
-            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.RangeInfoCompat? p0 = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.RangeInfoCompat> (aa, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            __this.RangeInfo = p0;
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.RangeInfoCompat? rangeInfo = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.RangeInfoCompat> (native_rangeInfo, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            __this.RangeInfo = rangeInfo;
         }
 
         private static global::System.Delegate GetSetRangeInfo_Landroidx_core_view_accessibility_AccessibilityNodeInfoCompat_RangeInfoCompat_Handler ()
@@ -730,9 +730,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for getRoleDescription. It returns a new local reference to the peer's
         /// CharSequence.
         /// </summary>
-        private static nint n_GetRoleDescription (nint v, nint z)
+        private static nint n_GetRoleDescription (nint jnienv, nint native__this)
         {
-            return global::Android.Runtime.CharSequence.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.RoleDescriptionFormatted);
+            return global::Android.Runtime.CharSequence.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.RoleDescriptionFormatted);
         }
 
         private static global::System.Delegate GetGetRoleDescriptionHandler ()
@@ -746,11 +746,11 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for setRoleDescription. It wraps Java's argument without taking ownership and
         /// sets it through the virtual property.
         /// </summary>
-        private static void n_SetRoleDescription_Ljava_lang_CharSequence_ (nint v, nint z, nint aa)
+        private static void n_SetRoleDescription_Ljava_lang_CharSequence_ (nint jnienv, nint native__this, nint native_roleDescription)
         {
-            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            global::Java.Lang.ICharSequence? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (aa, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            __this.RoleDescriptionFormatted = p0;
+            global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::Java.Lang.ICharSequence? roleDescription = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_roleDescription, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            __this.RoleDescriptionFormatted = roleDescription;
         }
 
         private static global::System.Delegate GetSetRoleDescription_Ljava_lang_CharSequence_Handler ()
@@ -764,9 +764,9 @@ namespace AndroidX.Core.View.Accessibility {
         /// Callback for isScreenReaderFocusable. It reads the peer's ScreenReaderFocusable
         /// property, so an override in a .NET subclass answers the Java call.
         /// </summary>
-        private static bool n_IsScreenReaderFocusable (nint v, nint z)
+        private static bool n_IsScreenReaderFocusable (nint jnienv, nint native__this)
         {
-            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(v, z, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.ScreenReaderFocusable;
+            return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.ScreenReaderFocusable;
         }
 
         /// <summary>
