@@ -692,15 +692,15 @@ namespace AndroidX.Core.View.Accessibility
         }
 
         [Register ("setParent", "(Landroid/view/View;)V", "GetSetParent_Landroid_view_View_Handler")]
-        public virtual unsafe void SetParent (global::Android.Views.View? v)
+        public virtual unsafe void SetParent (global::Android.Views.View? parent)
         {
             const string __id = "setParent.(Landroid/view/View;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+                __args [0] = new JniArgumentValue (parent == null ? IntPtr.Zero : ((global::Java.Lang.Object) parent).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
-                GC.KeepAlive (v);
+                GC.KeepAlive (parent);
             }
         }
 
