@@ -133,7 +133,7 @@ namespace AndroidX.Core.View {
 				__args [0] = new JniArgumentValue (types);
 				__args [1] = new JniArgumentValue (durationMillis);
 				__args [2] = new JniArgumentValue (interpolator == null ? IntPtr.Zero : ((global::Java.Lang.Object) interpolator).Handle);
-				__args [3] = new JniArgumentValue (cancellationSignal == null ? IntPtr.Zero : ((global::Java.Lang.Object) cancellationSignal).Handle);
+				__args [3] = new JniArgumentValue (cancellationSignal == null ? IntPtr.Zero : cancellationSignal.Handle);
 				// The listener parameter is declared non-nullable, but a null still maps to a Java
 				// null here.
 				__args [4] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);

@@ -47,7 +47,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "obtain.(Landroid/view/View;)Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (source == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
+                __args [0] = new JniArgumentValue (source == null ? IntPtr.Zero : source.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
                 return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
@@ -62,7 +62,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "obtain.(Landroid/view/View;I)Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat;";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (root == null ? IntPtr.Zero : ((global::Java.Lang.Object) root).Handle);
+                __args [0] = new JniArgumentValue (root == null ? IntPtr.Zero : root.Handle);
                 __args [1] = new JniArgumentValue (virtualDescendantId);
                 var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
                 return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -137,7 +137,7 @@ namespace AndroidX.Core.View.Accessibility
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (action);
-                __args [1] = new JniArgumentValue (arguments == null ? IntPtr.Zero : ((global::Java.Lang.Object) arguments).Handle);
+                __args [1] = new JniArgumentValue (arguments == null ? IntPtr.Zero : arguments.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
                 return __rm;
             } finally {
@@ -248,7 +248,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "removeChild.(Landroid/view/View;)Z";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (child == null ? IntPtr.Zero : ((global::Java.Lang.Object) child).Handle);
+                __args [0] = new JniArgumentValue (child == null ? IntPtr.Zero : child.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
                 return __rm;
             } finally {
@@ -280,7 +280,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "removeChild.(Landroid/view/View;I)Z";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (root == null ? IntPtr.Zero : ((global::Java.Lang.Object) root).Handle);
+                __args [0] = new JniArgumentValue (root == null ? IntPtr.Zero : root.Handle);
                 __args [1] = new JniArgumentValue (virtualDescendantId);
                 var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
                 return __rm;
@@ -312,7 +312,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "setBoundsInParent.(Landroid/graphics/Rect;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (bounds == null ? IntPtr.Zero : ((global::Java.Lang.Object) bounds).Handle);
+                __args [0] = new JniArgumentValue (bounds == null ? IntPtr.Zero : bounds.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (bounds);
@@ -342,7 +342,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "setBoundsInScreen.(Landroid/graphics/Rect;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (bounds == null ? IntPtr.Zero : ((global::Java.Lang.Object) bounds).Handle);
+                __args [0] = new JniArgumentValue (bounds == null ? IntPtr.Zero : bounds.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (bounds);
@@ -397,7 +397,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "setCollectionInfo.(Ljava/lang/Object;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (collectionInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) collectionInfo).Handle);
+                __args [0] = new JniArgumentValue (collectionInfo == null ? IntPtr.Zero : collectionInfo.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (collectionInfo);
@@ -427,7 +427,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "setCollectionItemInfo.(Ljava/lang/Object;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (collectionItemInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) collectionItemInfo).Handle);
+                __args [0] = new JniArgumentValue (collectionItemInfo == null ? IntPtr.Zero : collectionItemInfo.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (collectionItemInfo);
@@ -457,7 +457,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "setLabelFor.(Landroid/view/View;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (labeled == null ? IntPtr.Zero : ((global::Java.Lang.Object) labeled).Handle);
+                __args [0] = new JniArgumentValue (labeled == null ? IntPtr.Zero : labeled.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (labeled);
@@ -487,7 +487,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "setLabelFor.(Landroid/view/View;I)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (root == null ? IntPtr.Zero : ((global::Java.Lang.Object) root).Handle);
+                __args [0] = new JniArgumentValue (root == null ? IntPtr.Zero : root.Handle);
                 __args [1] = new JniArgumentValue (virtualDescendantId);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
@@ -518,7 +518,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "setLabeledBy.(Landroid/view/View;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (label == null ? IntPtr.Zero : ((global::Java.Lang.Object) label).Handle);
+                __args [0] = new JniArgumentValue (label == null ? IntPtr.Zero : label.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (label);
@@ -548,7 +548,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "setLabeledBy.(Landroid/view/View;I)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (root == null ? IntPtr.Zero : ((global::Java.Lang.Object) root).Handle);
+                __args [0] = new JniArgumentValue (root == null ? IntPtr.Zero : root.Handle);
                 __args [1] = new JniArgumentValue (virtualDescendantId);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {

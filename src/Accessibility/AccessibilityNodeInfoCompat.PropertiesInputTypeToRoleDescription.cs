@@ -638,7 +638,7 @@ namespace AndroidX.Core.View.Accessibility {
                     global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                     // A null value becomes a zero handle, which Java sees as null. Otherwise, the
                     // existing Handle of the value's wrapper is passed directly.
-                    __args [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+                    __args [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? global::System.IntPtr.Zero : value.Handle);
                     _members.InstanceMethods.InvokeVirtualVoidMethod ("setRangeInfo.(Landroidx/core/view/accessibility/AccessibilityNodeInfoCompat$RangeInfoCompat;)V", this, __args);
                 } finally {
                     GC.KeepAlive (value);

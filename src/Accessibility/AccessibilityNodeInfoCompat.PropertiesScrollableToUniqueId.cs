@@ -788,7 +788,7 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
                 // Passes the wrapper's existing Handle instead of a new local reference, so
                 // nothing needs deleting afterwards; null becomes IntPtr.Zero, which Java receives
                 // as null.
-                __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+                __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 // KeepAlive holds value until the Java call returns, so the handle stays valid

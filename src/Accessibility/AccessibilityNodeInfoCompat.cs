@@ -697,7 +697,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "setParent.(Landroid/view/View;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (parent == null ? IntPtr.Zero : ((global::Java.Lang.Object) parent).Handle);
+                __args [0] = new JniArgumentValue (parent == null ? IntPtr.Zero : parent.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (parent);
