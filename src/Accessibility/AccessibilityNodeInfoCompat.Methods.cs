@@ -108,8 +108,7 @@ namespace AndroidX.Core.View.Accessibility
             const string __id = "performAction.(I)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (action);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
 #pragma warning disable 0169
@@ -124,8 +123,7 @@ namespace AndroidX.Core.View.Accessibility
         {
             global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Android.OS.Bundle? arguments = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_arguments, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.PerformAction (action, arguments);
-            return __ret;
+            return __this.PerformAction (action, arguments);
         }
 #pragma warning restore 0169
 
@@ -138,8 +136,7 @@ namespace AndroidX.Core.View.Accessibility
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (action);
                 __args [1] = new JniArgumentValue (arguments == null ? IntPtr.Zero : arguments.Handle);
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (arguments);
             }
@@ -188,8 +185,7 @@ namespace AndroidX.Core.View.Accessibility
         public virtual unsafe bool Refresh ()
         {
             const string __id = "refresh.()Z";
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
         }
 
 #pragma warning disable 0169
@@ -204,8 +200,7 @@ namespace AndroidX.Core.View.Accessibility
         {
             global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.AccessibilityActionCompat? action = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.AccessibilityActionCompat> (native_action, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.RemoveAction (action);
-            return __ret;
+            return __this.RemoveAction (action);
         }
 #pragma warning restore 0169
 
@@ -217,8 +212,7 @@ namespace AndroidX.Core.View.Accessibility
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (action == null ? IntPtr.Zero : action.Handle);
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (action);
             }
@@ -236,8 +230,7 @@ namespace AndroidX.Core.View.Accessibility
         {
             global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Android.Views.View? child = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_child, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.RemoveChild (child);
-            return __ret;
+            return __this.RemoveChild (child);
         }
 #pragma warning restore 0169
 
@@ -249,8 +242,7 @@ namespace AndroidX.Core.View.Accessibility
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (child == null ? IntPtr.Zero : child.Handle);
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (child);
             }
@@ -268,8 +260,7 @@ namespace AndroidX.Core.View.Accessibility
         {
             global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat __this = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Android.Views.View? root = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_root, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.RemoveChild (root, virtualDescendantId);
-            return __ret;
+            return __this.RemoveChild (root, virtualDescendantId);
         }
 #pragma warning restore 0169
 
@@ -282,8 +273,7 @@ namespace AndroidX.Core.View.Accessibility
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (root == null ? IntPtr.Zero : root.Handle);
                 __args [1] = new JniArgumentValue (virtualDescendantId);
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (root);
             }

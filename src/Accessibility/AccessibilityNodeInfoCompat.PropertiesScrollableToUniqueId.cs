@@ -294,8 +294,7 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
 
                 // TransferLocalRef hands the local reference to the wrapper, which takes over
                 // deleting it, so no DeleteLocalRef follows here.
-                var __retval = global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-                return __retval;
+                return global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }
@@ -392,8 +391,7 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
                 if (__rm.Handle == IntPtr.Zero)
                     return null;
 
-                var __retval = global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-                return __retval;
+                return global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }
@@ -684,8 +682,7 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
                 if (__rm.Handle == IntPtr.Zero)
                     return null;
 
-                var __retval = global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-                return __retval;
+                return global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }
@@ -775,8 +772,7 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
 
                 // TransferLocalRef lets the returned wrapper own the local reference from
                 // getTouchDelegateInfo.
-                var __retval = global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.TouchDelegateInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-                return __retval;
+                return global::Java.Lang.Object.GetObject<global::AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat.TouchDelegateInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }
@@ -830,8 +826,7 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
                 if (__rm.Handle == IntPtr.Zero)
                     return null;
 
-                var __retval = global::Java.Lang.Object.GetObject<AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-                return __retval;
+                return global::Java.Lang.Object.GetObject<AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }
@@ -870,8 +865,7 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
                 if (__rm.Handle == IntPtr.Zero)
                     return null;
 
-                var __retval = global::Java.Lang.Object.GetObject<AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-                return __retval;
+                return global::Java.Lang.Object.GetObject<AndroidX.Core.View.Accessibility.AccessibilityNodeInfoCompat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }

@@ -157,8 +157,7 @@ namespace AndroidX.Core.View.Accessibility
         public int MParentVirtualDescendantId {
             get {
                 const string __id = "mParentVirtualDescendantId.I";
-            var __v = _members.InstanceFields.GetInt32Value (__id, this);
-            return __v;
+            return _members.InstanceFields.GetInt32Value (__id, this);
             }
             
             set {
@@ -220,8 +219,7 @@ namespace AndroidX.Core.View.Accessibility
             [Register ("isAccessibilityFocused", "()Z", "GetIsAccessibilityFocusedHandler")]
             get {
                 const string __id = "isAccessibilityFocused.()Z";
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
             }
             [Register ("setAccessibilityFocused", "(Z)V", "GetSetAccessibilityFocused_ZHandler")]
             set {
@@ -279,8 +277,7 @@ namespace AndroidX.Core.View.Accessibility
             [Register ("getActions", "()I", "GetGetActionsHandler")]
             get {
                 const string __id = "getActions.()I";
-            var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
             }
         }
 
@@ -368,8 +365,7 @@ namespace AndroidX.Core.View.Accessibility
             [Register ("isCheckable", "()Z", "GetIsCheckableHandler")]
             get {
                 const string __id = "isCheckable.()Z";
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
             }
             [Register ("setCheckable", "(Z)V", "GetSetCheckable_ZHandler")]
             set {
@@ -413,8 +409,7 @@ namespace AndroidX.Core.View.Accessibility
             [Register ("isChecked", "()Z", "GetIsCheckedHandler")]
             get {
                 const string __id = "isChecked.()Z";
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
             }
             [Register ("setChecked", "(Z)V", "GetSetChecked_ZHandler")]
             set {
@@ -445,8 +440,7 @@ namespace AndroidX.Core.View.Accessibility
             [Register ("getChildCount", "()I", "GetGetChildCountHandler")]
             get {
                 const string __id = "getChildCount.()I";
-            var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
             }
         }
 
@@ -541,8 +535,7 @@ namespace AndroidX.Core.View.Accessibility
             [Register ("isClickable", "()Z", "GetIsClickableHandler")]
             get {
                 const string __id = "isClickable.()Z";
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
             }
             [Register ("setClickable", "(Z)V", "GetSetClickable_ZHandler")]
             set {
