@@ -332,11 +332,11 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
         set {
         // Example: StateDescription = "on" creates a Java string holding "on"; a null value is
         // passed straight through as null.
-        Java.Lang.String? native_stateDescription = value == null ? null : new Java.Lang.String (value);
-        StateDescriptionFormatted = native_stateDescription;
+        Java.Lang.String? jls_stateDescription = value == null ? null : new Java.Lang.String (value);
+        StateDescriptionFormatted = jls_stateDescription;
         // The temporary wrapper is disposed once the assignment returns, releasing the managed
         // side's reference to it.
-        native_stateDescription?.Dispose ();
+        jls_stateDescription?.Dispose ();
     }
     }
 
@@ -423,11 +423,11 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
             return null;
         }
         set {
-        Java.Lang.String? native_text = value == null ? null : new Java.Lang.String (value);
-        TextFormatted = native_text;
+        Java.Lang.String? jls_text = value == null ? null : new Java.Lang.String (value);
+        TextFormatted = jls_text;
         // Disposing releases only the temporary managed wrapper made above; the null-conditional
         // skips it when value was null.
-        native_text?.Dispose ();
+        jls_text?.Dispose ();
     }
     }
 
@@ -715,9 +715,9 @@ public partial class AccessibilityNodeInfoCompat : global::Java.Lang.Object
             return null;
         }
         set {
-        Java.Lang.String? native_tooltipText = value == null ? null : new Java.Lang.String (value);
-        TooltipTextFormatted = native_tooltipText;
-        native_tooltipText?.Dispose ();
+        Java.Lang.String? jls_tooltipText = value == null ? null : new Java.Lang.String (value);
+        TooltipTextFormatted = jls_tooltipText;
+        jls_tooltipText?.Dispose ();
     }
     }
 
